@@ -93,8 +93,6 @@ namespace ResizeImage
             Pic = (byte[])BrironexConvert.FromBase64String(ImageText);
             MemoryStream ms = new MemoryStream(Pic);
             Image value = Image.FromStream(ms);
-            ms.Close();
-            ms = null;
 
             if (value.Width > NewWidth)
             {
@@ -115,6 +113,8 @@ namespace ResizeImage
                 oBitMap.Dispose();
                 oGraphic.Dispose();
                 value.Dispose();
+                ms.Close();
+                ms = null;
 
                 FileStream fs = new FileStream("ProdImage.Jpg", FileMode.Open, FileAccess.Read);
 
