@@ -69,7 +69,7 @@ namespace ResizeImage
                 string GetImageQuery = "Select " + ImageColumn + " From " + TableName + " Where " + IDColumn + "=" + DR[IDColumn];
                 DataSet DS1 = SystemClass.GlobalConnection.ExecuteQuery(GetImageQuery);
                 DataRow DR1 = DS1.Tables[0].Rows[0];
-                string ImageSize = ChangeSize(BrironexConvert.ToString(DR1[ImageColumn]));
+                string ImageSize = ChangeSize(Convert.ToString(DR1[ImageColumn]));
 
 
                 if (ImageSize.Length > 0)
@@ -90,7 +90,7 @@ namespace ResizeImage
             NewHeight = 200;
 
             byte[] Pic = new byte[ImageText.Length];
-            Pic = (byte[])BrironexConvert.FromBase64String(ImageText);
+            Pic = Convert.FromBase64String(ImageText);
             MemoryStream ms = new MemoryStream(Pic);
             Image value = Image.FromStream(ms);
 
@@ -122,7 +122,7 @@ namespace ResizeImage
                 fs.Read(img, 0, (int)fs.Length);
                 fs.Close();
                 fs = null;
-                return BrironexConvert.ToBase64String(img);
+                return Convert.ToBase64String(img);
             }
 
             return "";
